@@ -23,7 +23,17 @@ namespace EXAMPLE9._4
 
         private void Button1_Click(System.Object sender, EventArgs e)
         {
-            var a = Conversions.ToInteger(TextBox1.Text);
+            int a;
+            try
+            {
+                a = Conversions.ToInteger(TextBox1.Text);
+            }
+            catch (Exception ex) when (ex is InvalidCastException || ex is OverflowException)
+            {
+                Label1.Text = "NOT A NUMBER";
+                return;
+            }
+
             string b;
             if (a >= 80)
                 b = "A";

@@ -41,13 +41,17 @@ namespace EXAMPLE9._4.Tests
             }
         }
 
-        [Fact]
-        public void Button1ThrowsOnEmptyScore()
+        [Theory]
+        [InlineData("")]
+        [InlineData("99999999999")]
+        public void Button1ReportsAScoreThatIsNotANumber(string score)
         {
             using (var form = new Form1())
             {
                 form.Show();
-                Assert.Throws<InvalidCastException>(() => form.Button1.PerformClick());
+                form.TextBox1.Text = score;
+                form.Button1.PerformClick();
+                Assert.Equal("NOT A NUMBER", form.Label1.Text);
             }
         }
 
