@@ -23,10 +23,10 @@ namespace EXAMPLE9._4
 
         private void Button1_Click(System.Object sender, EventArgs e)
         {
-            int a;
+            int score;
             try
             {
-                a = Conversions.ToInteger(TextBox1.Text);
+                score = Conversions.ToInteger(TextBox1.Text);
             }
             catch (Exception ex) when (ex is InvalidCastException || ex is OverflowException)
             {
@@ -34,16 +34,16 @@ namespace EXAMPLE9._4
                 return;
             }
 
-            string b;
-            if (a >= 80)
-                b = "A";
-            else if (a >= 60 & a < 80)
-                b = "B";
-            else if (a >= 40 & a < 60)
-                b = "C";
+            string grade;
+            if (score >= 80)
+                grade = "A";
+            else if (score >= 60 & score < 80)
+                grade = "B";
+            else if (score >= 40 & score < 60)
+                grade = "C";
             else
-                b = "D";
-            Label1.Text = b;
+                grade = "D";
+            Label1.Text = grade;
         }
 
         [DebuggerNonUserCode()]
