@@ -140,18 +140,15 @@ namespace EXAMPLE9._4
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Button1_Click;
-                var withEventsField__Button1 = _Button1;
-                if (withEventsField__Button1 != null)
+                if (_Button1 != null)
                 {
-                    withEventsField__Button1.Click -= obj;
+                    _Button1.Click -= Button1_Click;
                 }
 
                 _Button1 = value;
-                withEventsField__Button1 = _Button1;
-                if (withEventsField__Button1 != null)
+                if (_Button1 != null)
                 {
-                    withEventsField__Button1.Click += obj;
+                    _Button1.Click += Button1_Click;
                 }
             }
         }
